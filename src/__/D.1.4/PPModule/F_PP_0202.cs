@@ -1,0 +1,101 @@
+using System;
+using System.Windows.Forms;
+using System.Reflection;
+using Brisalin.IBOSS.PRD.Basics.BaseControls;
+using Brisalin.IBOSS.PRD.Client.CommonModule;
+using Brisalin.IBOSS.PRD.Client.Controls;
+using Brisalin.IBOSS.PRD.Client.DataModels;
+using Brisalin.IBOSS.PRD.WCF.DataModels;
+using Brisalin.IBOSS.PRD.WCF.Proxys;
+using Brisalin.WinForm.Controls;
+
+namespace Brisalin.IBOSS.PRD.Client.PPModule
+{
+    /// <summary>
+    /// 建立编辑
+    /// </summary>
+    public partial class F_PP_0202 : DKDockPanelBase
+    {
+        public int planId = 0;
+
+        private static F_PP_0202 _instance = null;
+
+        public static F_PP_0202 Instance
+        {
+            get
+            {
+                if (_instance == null)
+                {
+                    _instance = new F_PP_0202();
+                }
+                return _instance;
+            }
+        }
+
+        private void F_PP_0202_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            _instance = null;
+        }
+
+        public F_PP_0202()
+        {
+            InitializeComponent();
+        }
+
+        private void F_PP_0202_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                FormPermissionManager.FormPermissionControl(this.Name, this, LogInUserInfo.CurrentUser.CurrentUserEntity.UserRightData, LogInUserInfo.CurrentUser.CurrentUserEntity.FunctionData);
+            }
+            catch (Exception ex)
+            {
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+            }
+        }
+
+        private void BtnCancel_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void BtnSave_Click(object sender, EventArgs e)
+        {
+            PlanMonthUpdate();
+            this.Close();
+        }
+
+        /// <summary>
+        /// 计划更新
+        /// </summary>
+        private void PlanMonthUpdate()
+        {
+            ClientRequestEntity cl = new ClientRequestEntity();
+            cl.Properties["YEARNO"] = Convert.ToInt32(planYearNo.Text);
+            cl.Properties["MONTHNO"] = planMonthNo.Text.Trim().PadLeft(2, '0') ;
+            cl.Properties["PLANNAME"] = planName.Text;
+            cl.Properties["PLANTYPEID"] = Convert.ToInt32(planType.SelectedValue);
+            cl.Properties["REMARKS"] = planRemarks.Text;
+
+            cl.Properties["STARTDATE"] = Convert.ToDateTime(planYearNo.Text + "-" + planMonthNo.Value.ToString() + "-01");
+            cl.Properties["ENDDATE"] = Convert.ToDateTime(planYearNo.Text + "-" + planMonthNo.Value.ToString() +"-1").AddMonths(1).AddDays(-1);
+            cl.Properties["UPDATETIME"] = DateTime.Now;
+            cl.Properties["UPDATEUSERID"] = LogInUserInfo.CurrentUser.CurrentUserEntity.UserID;
+
+
+            if (planId == 0)
+            {
+                cl.Properties["PLANVER"] = PPModuleProxy.Service.PlanMonthVer(Convert.ToInt32(planType.SelectedValue));
+                cl.Properties["ACCOUNTID"] = LogInUserInfo.CurrentUser.CurrentUserEntity.AccountID;
+                cl.Properties["CREATETIME"] = DateTime.Now;
+                cl.Properties["CREATEUSERID"] = LogInUserInfo.CurrentUser.CurrentUserEntity.UserID;
+                ServiceResultEntity sr = PPModuleProxy.Service.PlanMonthInsert(cl);
+            }
+            else
+            {
+                cl.Properties["PLANID"] = planId;
+                ServiceResultEntity sr = PPModuleProxy.Service.PlanMonthUpdate(cl);
+            }
+        }
+    }
+}
