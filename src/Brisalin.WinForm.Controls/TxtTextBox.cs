@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace Brisalin.WinForm.Controls
+{
+    /// <summary>
+    /// 文本框
+    /// </summary>
+    public class TxtTextBox : TextBox
+    {
+    }
+}
