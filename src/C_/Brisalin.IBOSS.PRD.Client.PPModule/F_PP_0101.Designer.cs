@@ -757,7 +757,6 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
             // tsbtnSame
             // 
             this.tsbtnSame.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            this.tsbtnSame.Enabled = false;
             this.tsbtnSame.Image = ((System.Drawing.Image)(resources.GetObject("tsbtnSame.Image")));
             this.tsbtnSame.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbtnSame.Name = "tsbtnSame";
@@ -768,7 +767,6 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
             // tsbtnVer
             // 
             this.tsbtnVer.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            this.tsbtnVer.Enabled = false;
             this.tsbtnVer.Image = ((System.Drawing.Image)(resources.GetObject("tsbtnVer.Image")));
             this.tsbtnVer.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbtnVer.Name = "tsbtnVer";
