@@ -171,7 +171,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
             this.GOODSCODE.HeaderText = "产品编码";
             this.GOODSCODE.Name = "GOODSCODE";
             this.GOODSCODE.ReadOnly = true;
-            this.GOODSCODE.Width = 120;
+            this.GOODSCODE.Width = 100;
             // 
             // GOODSNAME
             // 
@@ -179,7 +179,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
             this.GOODSNAME.HeaderText = "产品名称";
             this.GOODSNAME.Name = "GOODSNAME";
             this.GOODSNAME.ReadOnly = true;
-            this.GOODSNAME.Width = 120;
+            this.GOODSNAME.Width = 100;
             // 
             // GOODSSPECIFICATION
             // 
@@ -187,7 +187,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
             this.GOODSSPECIFICATION.HeaderText = "产品规格";
             this.GOODSSPECIFICATION.Name = "GOODSSPECIFICATION";
             this.GOODSSPECIFICATION.ReadOnly = true;
-            this.GOODSSPECIFICATION.Width = 120;
+            this.GOODSSPECIFICATION.Width = 100;
             // 
             // GOODSMODEL
             // 
@@ -195,7 +195,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
             this.GOODSMODEL.HeaderText = "产品型号";
             this.GOODSMODEL.Name = "GOODSMODEL";
             this.GOODSMODEL.ReadOnly = true;
-            this.GOODSMODEL.Width = 120;
+            this.GOODSMODEL.Width = 100;
             // 
             // QUANTITY1
             // 
@@ -203,7 +203,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
             this.QUANTITY1.HeaderText = "计划一产量";
             this.QUANTITY1.Name = "QUANTITY1";
             this.QUANTITY1.ReadOnly = true;
-            this.QUANTITY1.Width = 120;
+            this.QUANTITY1.Width = 100;
             // 
             // QUANTITY2
             // 
@@ -211,7 +211,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
             this.QUANTITY2.HeaderText = "计划二产量";
             this.QUANTITY2.Name = "QUANTITY2";
             this.QUANTITY2.ReadOnly = true;
-            this.QUANTITY2.Width = 120;
+            this.QUANTITY2.Width = 100;
             // 
             // DIFFERENCE
             // 
@@ -219,7 +219,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
             this.DIFFERENCE.HeaderText = "差异(二-一)";
             this.DIFFERENCE.Name = "DIFFERENCE";
             this.DIFFERENCE.ReadOnly = true;
-            this.DIFFERENCE.Width = 120;
+            this.DIFFERENCE.Width = 100;
             // 
             // F_PP_0110
             // 
