@@ -191,7 +191,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule.Tests
             this.Search();
 
             string message = null;
-            Ui.OnMessage(false, text => message = text);
+            Ui.OnMessage(false, (title, text) => message = text);
             this.Click("tsbtnPlanDelete");
             Assert.Contains("计划一", message);
             Assert.Equal(new[] { "计划一", "计划二" }, this.PlanNames());

@@ -43,14 +43,11 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule.Tests
         public void ExceptionInLoadReachesTheUser()
         {
             LogInUserInfo.CurrentUser = null;
-            string title = null;
-            Ui.OnDialog(box =>
-            {
-                title = box.Text;
-                box.DialogResult = DialogResult.OK;
-            });
+            string[] seen = null;
+            Ui.OnMessage(true, (title, text) => seen = new[] { title, text });
             this.Open("tsmiPlanDay");
-            Assert.Equal("日计划", title);
+            Assert.Equal("日计划", seen[0]);
+            Assert.StartsWith("Object reference not set", seen[1]);
         }
     }
 }
