@@ -84,45 +84,174 @@ namespace Brisalin.IBOSS.PRD.WCF.Proxys
         #endregion
 
         #region 年计划
-        public ServiceResultEntity PlanYearSearch(ClientRequestEntity entity) { return this.PlanSearch("YEAR", entity, true); }
-        public ServiceResultEntity PlanYearVerSearch(ClientRequestEntity entity) { return this.PlanSearch("YEAR", entity, false); }
-        public int PlanYearVer(int planTypeId) { return this.PlanVer("YEAR", planTypeId); }
-        public ServiceResultEntity PlanYearInsert(ClientRequestEntity entity) { return this.Insert("YEAR", "PLANID", entity); }
-        public ServiceResultEntity PlanYearUpdate(ClientRequestEntity entity) { return this.Update("YEAR", "PLANID", entity); }
-        public ServiceResultEntity PlanYearDelete(ClientRequestEntity entity) { return this.Delete("YEAR", "PLANID", entity); }
-        public int PlanYearCopy(int planId) { return this.PlanCopy("YEAR", planId); }
-        public ServiceResultEntity PlanYearGoodsSearch(ClientRequestEntity entity) { return this.PlanGoodsSearch("YEAR", entity); }
-        public ServiceResultEntity PlanYearGoodsInsert(ClientRequestEntity entity) { return this.Insert("YEAR", "PLANGOODSID", entity); }
-        public ServiceResultEntity PlanYearGoodsUpdate(ClientRequestEntity entity) { return this.Update("YEAR", "PLANGOODSID", entity); }
-        public ServiceResultEntity PlanYearGoodsDelete(ClientRequestEntity entity) { return this.Delete("YEAR", "PLANGOODSID", entity); }
+        public ServiceResultEntity PlanYearSearch(ClientRequestEntity entity)
+        {
+            return this.PlanSearch("YEAR", entity, true);
+        }
+
+        public ServiceResultEntity PlanYearVerSearch(ClientRequestEntity entity)
+        {
+            return this.PlanSearch("YEAR", entity, false);
+        }
+
+        public int PlanYearVer(int planTypeId)
+        {
+            return this.PlanVer("YEAR", planTypeId);
+        }
+
+        public ServiceResultEntity PlanYearInsert(ClientRequestEntity entity)
+        {
+            return this.Insert("YEAR", "PLANID", entity);
+        }
+
+        public ServiceResultEntity PlanYearUpdate(ClientRequestEntity entity)
+        {
+            return this.Update("YEAR", "PLANID", entity);
+        }
+
+        public ServiceResultEntity PlanYearDelete(ClientRequestEntity entity)
+        {
+            return this.Delete("YEAR", "PLANID", entity);
+        }
+
+        public int PlanYearCopy(int planId)
+        {
+            return this.PlanCopy("YEAR", planId);
+        }
+
+        public ServiceResultEntity PlanYearGoodsSearch(ClientRequestEntity entity)
+        {
+            return this.PlanGoodsSearch("YEAR", entity);
+        }
+
+        public ServiceResultEntity PlanYearGoodsInsert(ClientRequestEntity entity)
+        {
+            return this.Insert("YEAR", "PLANGOODSID", entity);
+        }
+
+        public ServiceResultEntity PlanYearGoodsUpdate(ClientRequestEntity entity)
+        {
+            return this.Update("YEAR", "PLANGOODSID", entity);
+        }
+
+        public ServiceResultEntity PlanYearGoodsDelete(ClientRequestEntity entity)
+        {
+            return this.Delete("YEAR", "PLANGOODSID", entity);
+        }
         #endregion
 
         #region 月计划
-        public ServiceResultEntity PlanMonthSearch(ClientRequestEntity entity) { return this.PlanSearch("MONTH", entity, true); }
-        public ServiceResultEntity PlanMonthVerSearch(ClientRequestEntity entity) { return this.PlanSearch("MONTH", entity, false); }
-        public int PlanMonthVer(int planTypeId) { return this.PlanVer("MONTH", planTypeId); }
-        public ServiceResultEntity PlanMonthInsert(ClientRequestEntity entity) { return this.Insert("MONTH", "PLANID", entity); }
-        public ServiceResultEntity PlanMonthUpdate(ClientRequestEntity entity) { return this.Update("MONTH", "PLANID", entity); }
-        public ServiceResultEntity PlanMonthDelete(ClientRequestEntity entity) { return this.Delete("MONTH", "PLANID", entity); }
-        public int PlanMonthCopy(int planId) { return this.PlanCopy("MONTH", planId); }
-        public ServiceResultEntity PlanMonthGoodsSearch(ClientRequestEntity entity) { return this.PlanGoodsSearch("MONTH", entity); }
-        public ServiceResultEntity PlanMonthGoodsInsert(ClientRequestEntity entity) { return this.Insert("MONTH", "PLANGOODSID", entity); }
-        public ServiceResultEntity PlanMonthGoodsUpdate(ClientRequestEntity entity) { return this.Update("MONTH", "PLANGOODSID", entity); }
-        public ServiceResultEntity PlanMonthGoodsDelete(ClientRequestEntity entity) { return this.Delete("MONTH", "PLANGOODSID", entity); }
+        public ServiceResultEntity PlanMonthSearch(ClientRequestEntity entity)
+        {
+            return this.PlanSearch("MONTH", entity, true);
+        }
+
+        public ServiceResultEntity PlanMonthVerSearch(ClientRequestEntity entity)
+        {
+            return this.PlanSearch("MONTH", entity, false);
+        }
+
+        public int PlanMonthVer(int planTypeId)
+        {
+            return this.PlanVer("MONTH", planTypeId);
+        }
+
+        public ServiceResultEntity PlanMonthInsert(ClientRequestEntity entity)
+        {
+            return this.Insert("MONTH", "PLANID", entity);
+        }
+
+        public ServiceResultEntity PlanMonthUpdate(ClientRequestEntity entity)
+        {
+            return this.Update("MONTH", "PLANID", entity);
+        }
+
+        public ServiceResultEntity PlanMonthDelete(ClientRequestEntity entity)
+        {
+            return this.Delete("MONTH", "PLANID", entity);
+        }
+
+        public int PlanMonthCopy(int planId)
+        {
+            return this.PlanCopy("MONTH", planId);
+        }
+
+        public ServiceResultEntity PlanMonthGoodsSearch(ClientRequestEntity entity)
+        {
+            return this.PlanGoodsSearch("MONTH", entity);
+        }
+
+        public ServiceResultEntity PlanMonthGoodsInsert(ClientRequestEntity entity)
+        {
+            return this.Insert("MONTH", "PLANGOODSID", entity);
+        }
+
+        public ServiceResultEntity PlanMonthGoodsUpdate(ClientRequestEntity entity)
+        {
+            return this.Update("MONTH", "PLANGOODSID", entity);
+        }
+
+        public ServiceResultEntity PlanMonthGoodsDelete(ClientRequestEntity entity)
+        {
+            return this.Delete("MONTH", "PLANGOODSID", entity);
+        }
         #endregion
 
         #region 日计划
-        public ServiceResultEntity PlanDaySearch(ClientRequestEntity entity) { return this.PlanSearch("DAY", entity, true); }
-        public ServiceResultEntity PlanDayVerSearch(ClientRequestEntity entity) { return this.PlanSearch("DAY", entity, false); }
-        public int PlanDayVer(int planTypeId) { return this.PlanVer("DAY", planTypeId); }
-        public ServiceResultEntity PlanDayInsert(ClientRequestEntity entity) { return this.Insert("DAY", "PLANID", entity); }
-        public ServiceResultEntity PlanDayUpdate(ClientRequestEntity entity) { return this.Update("DAY", "PLANID", entity); }
-        public ServiceResultEntity PlanDayDelete(ClientRequestEntity entity) { return this.Delete("DAY", "PLANID", entity); }
-        public int PlanDayCopy(int planId) { return this.PlanCopy("DAY", planId); }
-        public ServiceResultEntity PlanDayGoodsSearch(ClientRequestEntity entity) { return this.PlanGoodsSearch("DAY", entity); }
-        public ServiceResultEntity PlanDayGoodsInsert(ClientRequestEntity entity) { return this.Insert("DAY", "PLANGOODSID", entity); }
-        public ServiceResultEntity PlanDayGoodsUpdate(ClientRequestEntity entity) { return this.Update("DAY", "PLANGOODSID", entity); }
-        public ServiceResultEntity PlanDayGoodsDelete(ClientRequestEntity entity) { return this.Delete("DAY", "PLANGOODSID", entity); }
+        public ServiceResultEntity PlanDaySearch(ClientRequestEntity entity)
+        {
+            return this.PlanSearch("DAY", entity, true);
+        }
+
+        public ServiceResultEntity PlanDayVerSearch(ClientRequestEntity entity)
+        {
+            return this.PlanSearch("DAY", entity, false);
+        }
+
+        public int PlanDayVer(int planTypeId)
+        {
+            return this.PlanVer("DAY", planTypeId);
+        }
+
+        public ServiceResultEntity PlanDayInsert(ClientRequestEntity entity)
+        {
+            return this.Insert("DAY", "PLANID", entity);
+        }
+
+        public ServiceResultEntity PlanDayUpdate(ClientRequestEntity entity)
+        {
+            return this.Update("DAY", "PLANID", entity);
+        }
+
+        public ServiceResultEntity PlanDayDelete(ClientRequestEntity entity)
+        {
+            return this.Delete("DAY", "PLANID", entity);
+        }
+
+        public int PlanDayCopy(int planId)
+        {
+            return this.PlanCopy("DAY", planId);
+        }
+
+        public ServiceResultEntity PlanDayGoodsSearch(ClientRequestEntity entity)
+        {
+            return this.PlanGoodsSearch("DAY", entity);
+        }
+
+        public ServiceResultEntity PlanDayGoodsInsert(ClientRequestEntity entity)
+        {
+            return this.Insert("DAY", "PLANGOODSID", entity);
+        }
+
+        public ServiceResultEntity PlanDayGoodsUpdate(ClientRequestEntity entity)
+        {
+            return this.Update("DAY", "PLANGOODSID", entity);
+        }
+
+        public ServiceResultEntity PlanDayGoodsDelete(ClientRequestEntity entity)
+        {
+            return this.Delete("DAY", "PLANGOODSID", entity);
+        }
         #endregion
 
         #region 计划通用逻辑
