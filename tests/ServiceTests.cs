@@ -43,6 +43,15 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule.Tests
         }
 
         [Fact]
+        public void PlanWithoutATypeIsListedWithAnEmptyTypeName()
+        {
+            Ui.Seed("Year", "甲", 0, "", false);
+            DataRow plan = PPModuleProxy.Service.PlanYearSearch(new ClientRequestEntity()).Data.Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal("甲", plan["PLANNAME"]);
+            Assert.True(plan.IsNull("PLANTYPENAME"));
+        }
+
+        [Fact]
         public void CopyIsANewVersionWithTheSameFieldsAndProducts()
         {
             int planId = Ui.Seed("Year", "甲", 1, "备注", true, 1, 10, 2, 20);

@@ -273,7 +273,7 @@ namespace Brisalin.IBOSS.PRD.WCF.Proxys
             if (current)
                 condition = string.Format("t.PLANVER = (SELECT MAX(v.PLANVER) FROM {0} v WHERE v.PLANTYPEID = t.PLANTYPEID{1})",
                     table, string.Concat(Periods[level].Select(p => string.Format(" AND v.{0} = t.{0}", p))));
-            return this.Search("SELECT t.*, y.PLANTYPENAME FROM " + table + " t JOIN PP_PLAN_TYPE y ON y.PLANTYPEID = t.PLANTYPEID", "t.PLANID", entity, condition);
+            return this.Search("SELECT t.*, y.PLANTYPENAME FROM " + table + " t LEFT JOIN PP_PLAN_TYPE y ON y.PLANTYPEID = t.PLANTYPEID", "t.PLANID", entity, condition);
         }
 
         /// <summary>
