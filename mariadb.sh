@@ -24,3 +24,8 @@ GRANT ALL ON IBOSS.* TO 'iboss'@'127.0.0.1';
 SQL
     mariadb --no-defaults --socket="$sock" -u root IBOSS <"$here/src/Brisalin.IBOSS.PRD.WCF.Proxys/PPModule.sql"
 fi
+# 测试用的数据库（测试每次重新载入 SQL，不动程序的 IBOSS）
+mariadb --no-defaults --socket="$sock" -u root <<'SQL'
+CREATE DATABASE IF NOT EXISTS IBOSS_TEST CHARACTER SET utf8mb4;
+GRANT ALL ON IBOSS_TEST.* TO 'iboss'@'127.0.0.1';
+SQL
