@@ -167,6 +167,64 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule.Tests
             Assert.Equal(planId, this.SelectedPlan().Cells["PlanId"].Value);
         }
 
+        /// <summary>
+        /// 对话框中单击保存，应答随后的消息框；返回（对话框标题，消息框标题，消息文字）
+        /// </summary>
+        private string[] SaveFails(Form dialog)
+        {
+            string[] seen = null;
+            Ui.OnMessage(true, (title, text) => seen = new[] { dialog.Text, title, text });
+            Ui.Click(Ui.Field<object>(dialog, "btnSave"));
+            return seen;
+        }
+
+        [Theory, InlineData("Year"), InlineData("Month"), InlineData("Day")]
+        public void FailedSaveIsReportedAndNotTakenAsSaved(string level)
+        {
+            Ui.Seed(level, "计划一", 1, "", false, 1, 10);
+            this.OpenScreen(level);
+            this.Search();
+            string tooLong = new string('x', 201);
+
+            string[] seen = null;
+            Ui.OnDialog(dialog =>
+            {
+                Ui.Field<TxtTextBox>(dialog, "planRemarks").Text = tooLong;
+                seen = this.SaveFails(dialog);
+            });
+            this.Click("tsbtnPlanAdd");
+            Assert.Equal(seen[0], seen[1]);
+            Assert.Contains("REMARKS", seen[2]);
+            Assert.Equal(new[] { "计划一" }, this.PlanNames());
+
+            seen = null;
+            Ui.OnDialog(dialog =>
+            {
+                Ui.Field<NumericUpDown>(dialog, "planQuantity").Value = 15;
+                Ui.Field<TxtTextBox>(dialog, "planRemarks").Text = tooLong;
+                seen = this.SaveFails(dialog);
+            });
+            Ui.DoubleClick(this.Grid("dgvDetail"));
+            Assert.Contains("REMARKS", seen[2]);
+            Assert.Equal(new[] { "G001:10" }, this.Products());
+        }
+
+        [Fact]
+        public void DayPlanOnADayItsMonthLacksIsReported()
+        {
+            this.OpenScreen("Day");
+            string[] seen = null;
+            Ui.OnDialog(dialog =>
+            {
+                Ui.Field<NumericUpDown>(dialog, "planMonthNo").Value = 2;
+                Ui.Field<NumericUpDown>(dialog, "planDayNo").Value = 30;
+                seen = this.SaveFails(dialog);
+            });
+            this.Click("tsbtnPlanAdd");
+            Assert.Equal(seen[0], seen[1]);
+            Assert.Empty(((ServiceResultEntity)Ui.Call("Day", "VerSearch", new ClientRequestEntity())).Data.Tables[0].Rows);
+        }
+
         [Theory, InlineData("Year"), InlineData("Month"), InlineData("Day")]
         public void CopyIsNextVersionWithTheProducts(string level)
         {

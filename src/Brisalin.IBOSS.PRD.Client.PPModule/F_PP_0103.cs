@@ -114,8 +114,16 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
         /// <param name="e"></param>
         private void BtnSave_Click(object sender, EventArgs e)
         {
-            PlanYearUpdate();
-            this.Close();
+            try
+            {
+                PlanYearUpdate();
+                this.Close();
+            }
+            catch (Exception ex)
+            {
+                this.DialogResult = DialogResult.None;
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+            }
         }
 
         /// <summary>

@@ -67,8 +67,16 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
 
         private void BtnSave_Click(object sender, System.EventArgs e)
         {
-            PlanDayUpdate();
-            this.Close();
+            try
+            {
+                PlanDayUpdate();
+                this.Close();
+            }
+            catch (System.Exception ex)
+            {
+                this.DialogResult = System.Windows.Forms.DialogResult.None;
+                Brisalin.IBOSS.PRD.Client.CommonModule.ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
+            }
         }
         
         #region 方法

@@ -70,8 +70,16 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
         }
         private void BtnSave_Click(object sender, EventArgs e)
         {
-            this.PlanMonthUpdate();
-            this.Close();
+            try
+            {
+                this.PlanMonthUpdate();
+                this.Close();
+            }
+            catch (Exception ex)
+            {
+                this.DialogResult = DialogResult.None;
+                ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
+            }
         }
         #endregion
 

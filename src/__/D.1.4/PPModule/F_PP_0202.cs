@@ -61,8 +61,16 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
 
         private void BtnSave_Click(object sender, EventArgs e)
         {
-            PlanMonthUpdate();
-            this.Close();
+            try
+            {
+                PlanMonthUpdate();
+                this.Close();
+            }
+            catch (Exception ex)
+            {
+                this.DialogResult = DialogResult.None;
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+            }
         }
 
         /// <summary>

@@ -120,8 +120,16 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
         /// </summary>
         private void BtnSave_Click(object sender, EventArgs e)
         {
-            PlanDayUpdate();
-            this.Close();
+            try
+            {
+                PlanDayUpdate();
+                this.Close();
+            }
+            catch (Exception ex)
+            {
+                this.DialogResult = DialogResult.None;
+                ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, Text, ex);
+            }
         }
         #endregion
 
