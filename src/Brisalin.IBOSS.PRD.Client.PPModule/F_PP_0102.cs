@@ -141,12 +141,12 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
                 entity.Properties["ACCOUNTID"] = LogInUserInfo.CurrentUser.CurrentUserEntity.AccountID;
                 entity.Properties["CREATETIME"] = DateTime.Now;
                 entity.Properties["CREATEUSERID"] = LogInUserInfo.CurrentUser.CurrentUserEntity.UserID;
-                ServiceResultEntity result = PPModuleProxy.Service.PlanYearInsert(entity);
+                PPModuleProxy.Service.PlanYearInsert(entity);
             }
             else
             {
                 entity.Properties["PLANID"] = planId;
-                ServiceResultEntity result = PPModuleProxy.Service.PlanYearUpdate(entity);
+                PPModuleProxy.Service.PlanYearUpdate(entity);
             }     
         }
         #endregion

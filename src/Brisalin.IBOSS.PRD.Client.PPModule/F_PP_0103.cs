@@ -138,7 +138,6 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
             clientRequestData.Properties["UPDATETIME"] = DateTime.Now;
             clientRequestData.Properties["UPDATEUSERID"] = LogInUserInfo.CurrentUser.CurrentUserEntity.UserID;
 
-            ServiceResultEntity serviceResultData;
             if (planGoodsId == 0)
             {
                 clientRequestData.Properties["PLANID"] = planId;
@@ -149,12 +148,12 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
                 clientRequestData.Properties["ACCOUNTID"] = LogInUserInfo.CurrentUser.CurrentUserEntity.AccountID;
                 clientRequestData.Properties["CREATETIME"] = DateTime.Now;
                 clientRequestData.Properties["CREATEUSERID"] = LogInUserInfo.CurrentUser.CurrentUserEntity.UserID;
-                serviceResultData = PPModuleProxy.Service.PlanYearGoodsInsert(clientRequestData);
+                PPModuleProxy.Service.PlanYearGoodsInsert(clientRequestData);
             }
             else
             {
                 clientRequestData.Properties["PLANGOODSID"] = planGoodsId;
-                serviceResultData = PPModuleProxy.Service.PlanYearGoodsUpdate(clientRequestData);
+                PPModuleProxy.Service.PlanYearGoodsUpdate(clientRequestData);
             }
         }
     }

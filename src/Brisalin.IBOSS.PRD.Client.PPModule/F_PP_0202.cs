@@ -97,12 +97,12 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
                 cl.Properties["ACCOUNTID"] = LogInUserInfo.CurrentUser.CurrentUserEntity.AccountID;
                 cl.Properties["CREATETIME"] = DateTime.Now;
                 cl.Properties["CREATEUSERID"] = LogInUserInfo.CurrentUser.CurrentUserEntity.UserID;
-                ServiceResultEntity sr = PPModuleProxy.Service.PlanMonthInsert(cl);
+                PPModuleProxy.Service.PlanMonthInsert(cl);
             }
             else
             {
                 cl.Properties["PLANID"] = planId;
-                ServiceResultEntity sr = PPModuleProxy.Service.PlanMonthUpdate(cl);
+                PPModuleProxy.Service.PlanMonthUpdate(cl);
             }
         }
     }

@@ -97,7 +97,6 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
             requestEntity.Properties["UPDATETIME"] = DateTime.Now;
             requestEntity.Properties["UPDATEUSERID"] = LogInUserInfo.CurrentUser.CurrentUserEntity.UserID;
 
-            ServiceResultEntity resultEntity;
             if (this.planGoodsId == 0)
             {
                 requestEntity.Properties["PLANID"] = this.planId;
@@ -108,12 +107,12 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
                 requestEntity.Properties["ACCOUNTID"] = LogInUserInfo.CurrentUser.CurrentUserEntity.AccountID;
                 requestEntity.Properties["CREATETIME"] = DateTime.Now;
                 requestEntity.Properties["CREATEUSERID"] = LogInUserInfo.CurrentUser.CurrentUserEntity.UserID;
-                resultEntity = PPModuleProxy.Service.PlanMonthGoodsInsert(requestEntity);
+                PPModuleProxy.Service.PlanMonthGoodsInsert(requestEntity);
             }
             else
             {
                 requestEntity.Properties["PLANGOODSID"] = this.planGoodsId;
-                resultEntity = PPModuleProxy.Service.PlanMonthGoodsUpdate(requestEntity);
+                PPModuleProxy.Service.PlanMonthGoodsUpdate(requestEntity);
             }
         }
 

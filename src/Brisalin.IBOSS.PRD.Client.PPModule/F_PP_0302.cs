@@ -97,7 +97,6 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
             requestEnity.Properties["ENDDATE"] = System.Convert.ToDateTime(this.planYearNo.Text + "-" + this.planMonthNo.Value.ToString() + "-" + this.planDayNo.Value.ToString()).AddMonths(1).AddDays(-1);//第二个月前一天
             requestEnity.Properties["UPDATETIME"] = System.DateTime.Now;
             requestEnity.Properties["UPDATEUSERID"] = Client.DataModels.LogInUserInfo.CurrentUser.CurrentUserEntity.UserID;
-            WCF.DataModels.ServiceResultEntity result;
             if (this.planId == 0)
             {
                 requestEnity.Properties["PLANVER"] = WCF.Proxys.PPModuleProxy.Service.PlanDayVer(System.Convert.ToInt32(this.planType.SelectedValue));
@@ -105,13 +104,13 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
                 requestEnity.Properties["CREATETIME"] = System.DateTime.Now;
                 requestEnity.Properties["CREATEUSERID"] = Client.DataModels.LogInUserInfo.CurrentUser.CurrentUserEntity.UserID;
 
-                result = WCF.Proxys.PPModuleProxy.Service.PlanDayInsert(requestEnity);
+                WCF.Proxys.PPModuleProxy.Service.PlanDayInsert(requestEnity);
             }
             else
             {
                 requestEnity.Properties["PLANID"] = this.planId;
 
-                result = WCF.Proxys.PPModuleProxy.Service.PlanDayUpdate(requestEnity);
+                WCF.Proxys.PPModuleProxy.Service.PlanDayUpdate(requestEnity);
             }
         }
         #endregion

@@ -146,7 +146,6 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
             oClientRequestEntity.Properties["UPDATETIME"] = DateTime.Now;
             oClientRequestEntity.Properties["UPDATEUSERID"] = LogInUserInfo.CurrentUser.CurrentUserEntity.UserID;
             //产品计划ID为0则为新计划
-            ServiceResultEntity oServiceResultEntity;
             if (planGoodsId == 0)
             {
                 oClientRequestEntity.Properties["PLANID"] = planId;
@@ -158,12 +157,12 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
                 oClientRequestEntity.Properties["ACCOUNTID"] = LogInUserInfo.CurrentUser.CurrentUserEntity.AccountID;
                 oClientRequestEntity.Properties["CREATETIME"] = DateTime.Now;
                 oClientRequestEntity.Properties["CREATEUSERID"] = LogInUserInfo.CurrentUser.CurrentUserEntity.UserID;
-                oServiceResultEntity = PPModuleProxy.Service.PlanDayGoodsInsert(oClientRequestEntity);
+                PPModuleProxy.Service.PlanDayGoodsInsert(oClientRequestEntity);
             }
             else
             {
                 oClientRequestEntity.Properties["PLANGOODSID"] = planGoodsId;
-                oServiceResultEntity = PPModuleProxy.Service.PlanDayGoodsUpdate(oClientRequestEntity);
+                PPModuleProxy.Service.PlanDayGoodsUpdate(oClientRequestEntity);
             }
         }
         #endregion
