@@ -65,7 +65,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
                 //加载计划类型
                 this.PlanYearTypeLoad();
                 //查询主计划
-                this.SearchEnpty();
+                this.SearchEmpty();
             }
             catch (Exception ex)
             {
@@ -91,7 +91,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
         /// <param name="e"></param>
         private void BtnEmpty_Click(object sender, EventArgs e)
         {
-            this.SearchEnpty();
+            this.SearchEmpty();
         }
 
         /// <summary>
@@ -142,7 +142,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
         /// <param name="e"></param>
         private void TsbtnClearCondition_Click(object sender, EventArgs e)
         {
-            this.SearchEnpty();
+            this.SearchEmpty();
         }
 
         /// <summary>
@@ -253,7 +253,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
         /// <summary>
         /// 条件清空
         /// </summary>
-        private void SearchEnpty()
+        private void SearchEmpty()
         {
             this.pName.Text = "";
             this.pYearNo.Text = "";

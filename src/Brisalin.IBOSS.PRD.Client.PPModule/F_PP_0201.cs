@@ -52,7 +52,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
             {
                 FormPermissionManager.FormPermissionControl(this.Name, this, LogInUserInfo.CurrentUser.CurrentUserEntity.UserRightData, LogInUserInfo.CurrentUser.CurrentUserEntity.FunctionData);
                 PlanMonthTypeLoad();//实例化计划类型
-                SearchEnpty();//窗体初始化加载事件
+                SearchEmpty();//窗体初始化加载事件
             }
             catch (Exception ex)
             {
@@ -72,7 +72,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
         //清空按钮事件
         private void BtnEmpty_Click(object sender, EventArgs e)
         {
-            SearchEnpty();
+            SearchEmpty();
         }
 
         //查询按钮事件
@@ -102,7 +102,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
         //清空搜索事件
         private void TsbtnClearCondition_Click(object sender, EventArgs e)
         {
-            SearchEnpty();
+            SearchEmpty();
         }
 
         //显示历史事件
@@ -193,7 +193,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
 
         #region 计划类型方法
         //清空查询框
-        private void SearchEnpty()
+        private void SearchEmpty()
         {
             this.pName.Text = "";
             this.pYearNo.Text = "";
@@ -255,25 +255,25 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
         //新增计划选中某一行搜索计划产量数据
         private void PlanMonthAdd()
         {
-            F_PP_0202 planMonthFrom = new F_PP_0202();
-            planMonthFrom.planId = 0;
+            F_PP_0202 planMonthForm = new F_PP_0202();
+            planMonthForm.planId = 0;
             //实例化计划类型
             ClientRequestEntity clientRequestEntity = new ClientRequestEntity();
             ServiceResultEntity serviceResultEntity = PPModuleProxy.Service.PlanTypeSearch(clientRequestEntity);
-            planMonthFrom.planType.DisplayMember = "PLANTYPENAME";
-            planMonthFrom.planType.ValueMember = "PLANTYPEID";
-            planMonthFrom.planType.DataSource = serviceResultEntity.Data.Tables[0];
-            planMonthFrom.planType.SelectedValue = -1;
+            planMonthForm.planType.DisplayMember = "PLANTYPENAME";
+            planMonthForm.planType.ValueMember = "PLANTYPEID";
+            planMonthForm.planType.DataSource = serviceResultEntity.Data.Tables[0];
+            planMonthForm.planType.SelectedValue = -1;
             //窗体加载数据
-            planMonthFrom.planYearNo.Value = this.pYearNo.Value;
-            planMonthFrom.planMonthNo.Value = this.pMonthNo.Value;
-            planMonthFrom.planName.Text = this.pName.Text;
+            planMonthForm.planYearNo.Value = this.pYearNo.Value;
+            planMonthForm.planMonthNo.Value = this.pMonthNo.Value;
+            planMonthForm.planName.Text = this.pName.Text;
             if (this.pType.SelectedValue != null)
-                planMonthFrom.planType.SelectedValue = this.pType.SelectedValue;
-            planMonthFrom.planRemarks.Text = this.pRemarks.Text;
-            planMonthFrom.ShowDialog();
+                planMonthForm.planType.SelectedValue = this.pType.SelectedValue;
+            planMonthForm.planRemarks.Text = this.pRemarks.Text;
+            planMonthForm.ShowDialog();
             //窗体回到当前数据
-            if (planMonthFrom.DialogResult == DialogResult.OK)
+            if (planMonthForm.DialogResult == DialogResult.OK)
             {
                 this.PlanMonthSearch(PPModuleProxy.Service.Seq("SEQ_PP_PLAN_MONTH_PLANID.CURRVAL"));
             }
@@ -284,24 +284,24 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
         {
             if (this.dgvPlan.SelectedRows.Count > 0)
             {
-                F_PP_0202 planMonthFrom = new F_PP_0202();
-                planMonthFrom.planId = Convert.ToInt32(this.dgvPlan.SelectedRows[0].Cells["PlanId"].Value.ToString());
+                F_PP_0202 planMonthForm = new F_PP_0202();
+                planMonthForm.planId = Convert.ToInt32(this.dgvPlan.SelectedRows[0].Cells["PlanId"].Value.ToString());
                 //实例化计划类型
                 ClientRequestEntity clientRequestEntity = new ClientRequestEntity();
                 ServiceResultEntity serviceResultEntity = PPModuleProxy.Service.PlanTypeSearch(clientRequestEntity);
-                planMonthFrom.planType.DisplayMember = "PLANTYPENAME";
-                planMonthFrom.planType.ValueMember = "PLANTYPEID";
-                planMonthFrom.planType.DataSource = serviceResultEntity.Data.Tables[0];
-                planMonthFrom.planType.SelectedValue = -1;
+                planMonthForm.planType.DisplayMember = "PLANTYPENAME";
+                planMonthForm.planType.ValueMember = "PLANTYPEID";
+                planMonthForm.planType.DataSource = serviceResultEntity.Data.Tables[0];
+                planMonthForm.planType.SelectedValue = -1;
                 //窗体加载数据
-                planMonthFrom.planYearNo.Value = Convert.ToDecimal(this.dgvPlan.SelectedRows[0].Cells["YearNo"].Value.ToString());
-                planMonthFrom.planMonthNo.Value = Convert.ToDecimal(this.dgvPlan.SelectedRows[0].Cells["MonthNo"].Value.ToString());
-                planMonthFrom.planName.Text = this.dgvPlan.SelectedRows[0].Cells["PlanName"].Value.ToString();
-                planMonthFrom.planType.SelectedValue = this.dgvPlan.SelectedRows[0].Cells["PlanTypeId"].Value;
-                planMonthFrom.planRemarks.Text = this.dgvPlan.SelectedRows[0].Cells["Remarks"].Value.ToString();
-                planMonthFrom.ShowDialog();
+                planMonthForm.planYearNo.Value = Convert.ToDecimal(this.dgvPlan.SelectedRows[0].Cells["YearNo"].Value.ToString());
+                planMonthForm.planMonthNo.Value = Convert.ToDecimal(this.dgvPlan.SelectedRows[0].Cells["MonthNo"].Value.ToString());
+                planMonthForm.planName.Text = this.dgvPlan.SelectedRows[0].Cells["PlanName"].Value.ToString();
+                planMonthForm.planType.SelectedValue = this.dgvPlan.SelectedRows[0].Cells["PlanTypeId"].Value;
+                planMonthForm.planRemarks.Text = this.dgvPlan.SelectedRows[0].Cells["Remarks"].Value.ToString();
+                planMonthForm.ShowDialog();
                 //窗体回到当前数据
-                if (planMonthFrom.DialogResult == DialogResult.OK)
+                if (planMonthForm.DialogResult == DialogResult.OK)
                 {
                     this.PlanMonthSearch(Convert.ToInt32(this.dgvPlan.SelectedRows[0].Cells["PlanId"].Value));
                 }

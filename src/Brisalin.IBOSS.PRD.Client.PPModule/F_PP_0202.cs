@@ -78,31 +78,31 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
         /// </summary>
         private void PlanMonthUpdate()
         {
-            ClientRequestEntity cl = new ClientRequestEntity();
-            cl.Properties["YEARNO"] = Convert.ToInt32(planYearNo.Text);
-            cl.Properties["MONTHNO"] = planMonthNo.Text.Trim().PadLeft(2, '0') ;
-            cl.Properties["PLANNAME"] = planName.Text;
-            cl.Properties["PLANTYPEID"] = Convert.ToInt32(planType.SelectedValue);
-            cl.Properties["REMARKS"] = planRemarks.Text;
+            ClientRequestEntity requestEntity = new ClientRequestEntity();
+            requestEntity.Properties["YEARNO"] = Convert.ToInt32(planYearNo.Text);
+            requestEntity.Properties["MONTHNO"] = planMonthNo.Text.Trim().PadLeft(2, '0') ;
+            requestEntity.Properties["PLANNAME"] = planName.Text;
+            requestEntity.Properties["PLANTYPEID"] = Convert.ToInt32(planType.SelectedValue);
+            requestEntity.Properties["REMARKS"] = planRemarks.Text;
 
-            cl.Properties["STARTDATE"] = Convert.ToDateTime(planYearNo.Text + "-" + planMonthNo.Value.ToString() + "-01");
-            cl.Properties["ENDDATE"] = Convert.ToDateTime(planYearNo.Text + "-" + planMonthNo.Value.ToString() +"-1").AddMonths(1).AddDays(-1);
-            cl.Properties["UPDATETIME"] = DateTime.Now;
-            cl.Properties["UPDATEUSERID"] = LogInUserInfo.CurrentUser.CurrentUserEntity.UserID;
+            requestEntity.Properties["STARTDATE"] = Convert.ToDateTime(planYearNo.Text + "-" + planMonthNo.Value.ToString() + "-01");
+            requestEntity.Properties["ENDDATE"] = Convert.ToDateTime(planYearNo.Text + "-" + planMonthNo.Value.ToString() +"-1").AddMonths(1).AddDays(-1);
+            requestEntity.Properties["UPDATETIME"] = DateTime.Now;
+            requestEntity.Properties["UPDATEUSERID"] = LogInUserInfo.CurrentUser.CurrentUserEntity.UserID;
 
 
             if (planId == 0)
             {
-                cl.Properties["PLANVER"] = PPModuleProxy.Service.PlanMonthVer(Convert.ToInt32(planType.SelectedValue));
-                cl.Properties["ACCOUNTID"] = LogInUserInfo.CurrentUser.CurrentUserEntity.AccountID;
-                cl.Properties["CREATETIME"] = DateTime.Now;
-                cl.Properties["CREATEUSERID"] = LogInUserInfo.CurrentUser.CurrentUserEntity.UserID;
-                PPModuleProxy.Service.PlanMonthInsert(cl);
+                requestEntity.Properties["PLANVER"] = PPModuleProxy.Service.PlanMonthVer(Convert.ToInt32(planType.SelectedValue));
+                requestEntity.Properties["ACCOUNTID"] = LogInUserInfo.CurrentUser.CurrentUserEntity.AccountID;
+                requestEntity.Properties["CREATETIME"] = DateTime.Now;
+                requestEntity.Properties["CREATEUSERID"] = LogInUserInfo.CurrentUser.CurrentUserEntity.UserID;
+                PPModuleProxy.Service.PlanMonthInsert(requestEntity);
             }
             else
             {
-                cl.Properties["PLANID"] = planId;
-                PPModuleProxy.Service.PlanMonthUpdate(cl);
+                requestEntity.Properties["PLANID"] = planId;
+                PPModuleProxy.Service.PlanMonthUpdate(requestEntity);
             }
         }
     }

@@ -51,7 +51,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
                 //下拉列表框生成
                 PlanDayTypeLoad();
                 //查询
-                SearchEnpty();
+                SearchEmpty();
             }
             catch (Exception ex)
             {
@@ -68,7 +68,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
         // 清空查询条件
         private void BtnEmpty_Click(object sender, EventArgs e)
         {
-            SearchEnpty();
+            SearchEmpty();
         }
 
         // 查询
@@ -98,7 +98,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
         // 清空
         private void TsbtnClearCondition_Click(object sender, EventArgs e)
         {
-            SearchEnpty();
+            SearchEmpty();
         }
 
         // 查询历史版本
@@ -191,7 +191,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
 
         #endregion
         // 清空条件
-        private void SearchEnpty()
+        private void SearchEmpty()
         {
             pName.Text = "";
             pYearNo.Text = "";

@@ -86,31 +86,31 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
         /// </summary>
         private void PlanDayUpdate()
         {
-            WCF.DataModels.ClientRequestEntity requestEnity = new WCF.DataModels.ClientRequestEntity();
-            requestEnity.Properties["YEARNO"] = System.Convert.ToInt32(this.planYearNo.Text);
-            requestEnity.Properties["MONTHNO"] = this.planMonthNo.Text.Trim().PadLeft(2, '0');
-            requestEnity.Properties["DAYNO"] = this.planDayNo.Text.Trim().PadLeft(2, '0');
-            requestEnity.Properties["PLANNAME"] = this.planName.Text;
-            requestEnity.Properties["PLANTYPEID"] = System.Convert.ToInt32(this.planType.SelectedValue);
-            requestEnity.Properties["REMARKS"] = this.planRemarks.Text;
-            requestEnity.Properties["STARTDATE"] = System.Convert.ToDateTime(this.planYearNo.Text+"-"+ this.planMonthNo.Value.ToString() + "-" + this.planDayNo.Value.ToString());
-            requestEnity.Properties["ENDDATE"] = System.Convert.ToDateTime(this.planYearNo.Text + "-" + this.planMonthNo.Value.ToString() + "-" + this.planDayNo.Value.ToString()).AddMonths(1).AddDays(-1);//第二个月前一天
-            requestEnity.Properties["UPDATETIME"] = System.DateTime.Now;
-            requestEnity.Properties["UPDATEUSERID"] = Client.DataModels.LogInUserInfo.CurrentUser.CurrentUserEntity.UserID;
+            WCF.DataModels.ClientRequestEntity requestEntity = new WCF.DataModels.ClientRequestEntity();
+            requestEntity.Properties["YEARNO"] = System.Convert.ToInt32(this.planYearNo.Text);
+            requestEntity.Properties["MONTHNO"] = this.planMonthNo.Text.Trim().PadLeft(2, '0');
+            requestEntity.Properties["DAYNO"] = this.planDayNo.Text.Trim().PadLeft(2, '0');
+            requestEntity.Properties["PLANNAME"] = this.planName.Text;
+            requestEntity.Properties["PLANTYPEID"] = System.Convert.ToInt32(this.planType.SelectedValue);
+            requestEntity.Properties["REMARKS"] = this.planRemarks.Text;
+            requestEntity.Properties["STARTDATE"] = System.Convert.ToDateTime(this.planYearNo.Text+"-"+ this.planMonthNo.Value.ToString() + "-" + this.planDayNo.Value.ToString());
+            requestEntity.Properties["ENDDATE"] = System.Convert.ToDateTime(this.planYearNo.Text + "-" + this.planMonthNo.Value.ToString() + "-" + this.planDayNo.Value.ToString()).AddMonths(1).AddDays(-1);//第二个月前一天
+            requestEntity.Properties["UPDATETIME"] = System.DateTime.Now;
+            requestEntity.Properties["UPDATEUSERID"] = Client.DataModels.LogInUserInfo.CurrentUser.CurrentUserEntity.UserID;
             if (this.planId == 0)
             {
-                requestEnity.Properties["PLANVER"] = WCF.Proxys.PPModuleProxy.Service.PlanDayVer(System.Convert.ToInt32(this.planType.SelectedValue));
-                requestEnity.Properties["ACCOUNTID"] = Client.DataModels.LogInUserInfo.CurrentUser.CurrentUserEntity.AccountID;
-                requestEnity.Properties["CREATETIME"] = System.DateTime.Now;
-                requestEnity.Properties["CREATEUSERID"] = Client.DataModels.LogInUserInfo.CurrentUser.CurrentUserEntity.UserID;
+                requestEntity.Properties["PLANVER"] = WCF.Proxys.PPModuleProxy.Service.PlanDayVer(System.Convert.ToInt32(this.planType.SelectedValue));
+                requestEntity.Properties["ACCOUNTID"] = Client.DataModels.LogInUserInfo.CurrentUser.CurrentUserEntity.AccountID;
+                requestEntity.Properties["CREATETIME"] = System.DateTime.Now;
+                requestEntity.Properties["CREATEUSERID"] = Client.DataModels.LogInUserInfo.CurrentUser.CurrentUserEntity.UserID;
 
-                WCF.Proxys.PPModuleProxy.Service.PlanDayInsert(requestEnity);
+                WCF.Proxys.PPModuleProxy.Service.PlanDayInsert(requestEntity);
             }
             else
             {
-                requestEnity.Properties["PLANID"] = this.planId;
+                requestEntity.Properties["PLANID"] = this.planId;
 
-                WCF.Proxys.PPModuleProxy.Service.PlanDayUpdate(requestEnity);
+                WCF.Proxys.PPModuleProxy.Service.PlanDayUpdate(requestEntity);
             }
         }
         #endregion
