@@ -306,12 +306,16 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule.Tests
         [Theory, InlineData("Year"), InlineData("Month"), InlineData("Day")]
         public void DeletedProductDisappears(string level)
         {
-            Ui.Seed(level, "计划一", 1, "", false, 1, 10, 2, 20);
+            Ui.Seed(level, "计划一", 1, "", false, 1, 10);
+            Ui.Seed(level, "计划二", 2, "", false, 1, 10, 2, 20);
             this.OpenScreen(level);
             this.Search();
+            DataGridView grid = this.Grid("dgvPlan");
+            grid.CurrentCell = grid.Rows[1].Cells["PlanName"];
 
             Ui.OnMessage(true);
             this.Click("tsbtnPlanGoodsDelete");
+            Assert.Equal("计划二", this.SelectedPlan().Cells["PlanName"].Value);
             Assert.Equal(new[] { "G002:20" }, this.Products());
         }
 

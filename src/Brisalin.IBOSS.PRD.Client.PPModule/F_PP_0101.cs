@@ -514,7 +514,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
                     ClientRequestEntity entity = new ClientRequestEntity();
                     entity.Properties["PLANGOODSID"] = Convert.ToInt32(this.dgvDetail.SelectedRows[0].Cells["PLANGOODSID"].Value);
                     PPModuleProxy.Service.PlanYearGoodsDelete(entity);
-                    this.PlanYearSearch();
+                    this.PlanYearGoodsSearch();
                 }
             }
 

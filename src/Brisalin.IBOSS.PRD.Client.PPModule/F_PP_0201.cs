@@ -440,7 +440,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
                     ClientRequestEntity clientRequestEntity = new ClientRequestEntity();
                     clientRequestEntity.Properties["PLANGOODSID"] = Convert.ToInt32(this.dgvDetail.SelectedRows[0].Cells["PLANGOODSID"].Value);
                     PPModuleProxy.Service.PlanMonthGoodsDelete(clientRequestEntity);
-                    this.PlanMonthSearch();
+                    this.PlanMonthGoodsSearch();
                 }
             }
         }

@@ -422,7 +422,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
                     ClientRequestEntity request = new ClientRequestEntity();
                     request.Properties["PLANGOODSID"] = Convert.ToInt32(dgvDetail.SelectedRows[0].Cells["PLANGOODSID"].Value);
                     PPModuleProxy.Service.PlanDayGoodsDelete(request);
-                    PlanDaySearch();
+                    PlanDayGoodsSearch();
                 }
             }
         }
