@@ -17,8 +17,10 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule.Tests
         private string[] Compare(string menu, string button, int level1, int plan1, int level2, int plan2, out string[] plans2)
         {
             string[] rows = null, listed = null;
+            Form opened = null;
             Ui.OnDialog(dialog =>
             {
+                opened = dialog;
                 Ui.Field<C_ComboBox>(dialog, "cmbLevel1").SelectedIndex = level1;
                 if (Ui.Field<C_ComboBox>(dialog, "cmbLevel2").Visible)
                     Ui.Field<C_ComboBox>(dialog, "cmbLevel2").SelectedIndex = level2;
@@ -33,6 +35,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule.Tests
             });
             Ui.Click(Ui.Field<object>(this.Open(menu), button));
             plans2 = listed;
+            Assert.True(opened.IsDisposed);
             return rows;
         }
 

@@ -133,8 +133,10 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule.Tests
             this.Search();
             Assert.Empty(this.PlanNames());
 
+            Form opened = null;
             Ui.OnDialog(dialog =>
             {
+                opened = dialog;
                 Ui.Field<TxtTextBox>(dialog, "planName").Text = "新计划";
                 Ui.Field<C_ComboBox>(dialog, "planType").SelectedValue = 1;
                 Ui.Click(Ui.Field<object>(dialog, "btnSave"));
@@ -142,6 +144,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule.Tests
             this.Click("tsbtnPlanAdd");
             Assert.Equal("新计划", this.SelectedPlan().Cells["PlanName"].Value);
             Assert.Equal(2, this.SelectedPlan().Cells["PlanVer"].Value);
+            Assert.True(opened.IsDisposed);
         }
 
         [Theory, InlineData("Year"), InlineData("Month"), InlineData("Day")]
@@ -155,8 +158,10 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule.Tests
             grid.CurrentCell = grid.Rows[1].Cells["PlanName"];
 
             string shown = null;
+            Form opened = null;
             Ui.OnDialog(dialog =>
             {
+                opened = dialog;
                 shown = Ui.Field<TxtTextBox>(dialog, "planName").Text + "/" + Ui.Field<C_ComboBox>(dialog, "planType").SelectedValue + "/" + Ui.Field<TxtTextBox>(dialog, "planRemarks").Text;
                 Ui.Field<TxtTextBox>(dialog, "planName").Text = "计划二改";
                 Ui.Click(Ui.Field<object>(dialog, "btnSave"));
@@ -165,6 +170,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule.Tests
             Assert.Equal("计划二/2/原备注", shown);
             Assert.Equal(new[] { "计划一", "计划二改" }, this.PlanNames());
             Assert.Equal(planId, this.SelectedPlan().Cells["PlanId"].Value);
+            Assert.True(opened.IsDisposed);
         }
 
         /// <summary>
@@ -270,8 +276,10 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule.Tests
             this.Search();
 
             string[] offered = null;
+            Form opened = null;
             Ui.OnDialog(dialog =>
             {
+                opened = dialog;
                 C_ComboBox code = Ui.Field<C_ComboBox>(dialog, "goodsCode");
                 offered = code.Items.Cast<DataRowView>().Select(row => row["GOODSCODE"].ToString()).ToArray();
                 code.SelectedValue = 3;
@@ -282,6 +290,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule.Tests
             Assert.Equal(new[] { "G001", "G002", "G003" }, offered);
             Assert.Equal(new[] { "G001:10", "G003:30" }, this.Products());
             Assert.Equal("G003", this.Grid("dgvDetail").SelectedRows[0].Cells["GOODSCODE"].Value);
+            Assert.True(opened.IsDisposed);
         }
 
         [Theory, InlineData("Year"), InlineData("Month"), InlineData("Day")]
@@ -292,8 +301,10 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule.Tests
             this.Search();
 
             string shown = null;
+            Form opened = null;
             Ui.OnDialog(dialog =>
             {
+                opened = dialog;
                 shown = Ui.Field<C_ComboBox>(dialog, "goodsName").Text + "/" + Ui.Field<NumericUpDown>(dialog, "planQuantity").Value;
                 Ui.Field<NumericUpDown>(dialog, "planQuantity").Value = 15;
                 Ui.Click(Ui.Field<object>(dialog, "btnSave"));
@@ -301,6 +312,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule.Tests
             Ui.DoubleClick(this.Grid("dgvDetail"));
             Assert.Equal("钢筋/10", shown);
             Assert.Equal(new[] { "G001:15" }, this.Products());
+            Assert.True(opened.IsDisposed);
         }
 
         [Theory, InlineData("Year"), InlineData("Month"), InlineData("Day")]

@@ -339,6 +339,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
                 this.PlanYearSearch(PPModuleProxy.Service.Seq("SEQ_PP_PLAN_YEAR_PLANID.CURRVAL"));
+            form.Dispose();
         }
 
         /// <summary>
@@ -366,6 +367,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
                 form.ShowDialog();
                 if (form.DialogResult == DialogResult.OK)
                     this.PlanYearSearch(Convert.ToInt32(this.dgvPlan.SelectedRows[0].Cells["PlanId"].Value));
+                form.Dispose();
             }
         }
 
@@ -475,6 +477,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
                 form.ShowDialog();
                 if (form.DialogResult == DialogResult.OK)
                     this.PlanYearGoodsSearch(PPModuleProxy.Service.Seq("SEQ_PP_PLAN_YEAR_PLANGOODSID.CURRVAL"));
+                form.Dispose();
             }
         }
 
@@ -497,6 +500,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
                 form.ShowDialog();
                 if (form.DialogResult == DialogResult.OK)
                     this.PlanYearGoodsSearch(Convert.ToInt32(this.dgvDetail.SelectedRows[0].Cells["PlanGoodsId"].Value));
+                form.Dispose();
             }
         }
 
@@ -527,6 +531,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
         {
             F_PP_0110 form = new F_PP_0110();
             form.ShowDialog();
+            form.Dispose();
         }
 
         /// <summary>
@@ -536,6 +541,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
         {
             F_PP_0111 form = new F_PP_0111();
             form.ShowDialog();
+            form.Dispose();
         }
         #endregion
         #endregion

@@ -277,6 +277,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
             {
                 this.PlanMonthSearch(PPModuleProxy.Service.Seq("SEQ_PP_PLAN_MONTH_PLANID.CURRVAL"));
             }
+            planMonthForm.Dispose();
         }
 
         //编辑计划月表及选中某一行搜索计划产量数据
@@ -305,6 +306,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
                 {
                     this.PlanMonthSearch(Convert.ToInt32(this.dgvPlan.SelectedRows[0].Cells["PlanId"].Value));
                 }
+                planMonthForm.Dispose();
             }
         }
 
@@ -404,6 +406,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
                 {
                     this.PlanMonthGoodsSearch(PPModuleProxy.Service.Seq("SEQ_PP_PLAN_MONTH_PLANGOODSID.CURRVAL"));
                 }
+                goodsForm.Dispose();
             }
         }
 
@@ -427,6 +430,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
                 {
                     this.PlanMonthGoodsSearch(Convert.ToInt32(this.dgvDetail.SelectedRows[0].Cells["PlanGoodsId"].Value));
                 }
+                goodsForm.Dispose();
             }
         }
 
@@ -450,6 +454,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
         {
             F_PP_0110 pPlanMonthVer = new F_PP_0110();
             pPlanMonthVer.ShowDialog();
+            pPlanMonthVer.Dispose();
         }
 
         //计划同表比对
@@ -457,6 +462,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
         {
             F_PP_0111 pPlanMonthSame = new F_PP_0111();
             pPlanMonthSame.ShowDialog();
+            pPlanMonthSame.Dispose();
         }
 
         #endregion

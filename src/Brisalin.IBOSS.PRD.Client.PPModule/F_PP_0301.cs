@@ -269,6 +269,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
             planForm.ShowDialog();
             // 更新查询
             if (planForm.DialogResult == DialogResult.OK) PlanDaySearch(PPModuleProxy.Service.Seq("SEQ_PP_PLAN_DAY_PLANID.CURRVAL"));
+            planForm.Dispose();
         }
 
         // 计划编辑
@@ -295,6 +296,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
                 planForm.ShowDialog();
                 //更新查询
                 if (planForm.DialogResult == DialogResult.OK) PlanDaySearch(Convert.ToInt32(dgvPlan.SelectedRows[0].Cells["PlanId"].Value));
+                planForm.Dispose();
             }
         }
 
@@ -390,6 +392,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
                 PlanGoodsLoad(goodsForm);
                 goodsForm.ShowDialog();
                 if (goodsForm.DialogResult == DialogResult.OK) PlanDayGoodsSearch(PPModuleProxy.Service.Seq("SEQ_PP_PLAN_DAY_PLANGOODSID.CURRVAL"));
+                goodsForm.Dispose();
             }
         }
 
@@ -409,6 +412,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
                 goodsForm.planRemarks.Text = dgvDetail.SelectedRows[0].Cells["PlanRemarks"].Value.ToString();
                 goodsForm.ShowDialog();
                 if (goodsForm.DialogResult == DialogResult.OK) PlanDayGoodsSearch(Convert.ToInt32(dgvDetail.SelectedRows[0].Cells["PlanGoodsId"].Value));
+                goodsForm.Dispose();
             }
         }
 
@@ -432,6 +436,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
         {
             F_PP_0110 verForm = new F_PP_0110();
             verForm.ShowDialog();
+            verForm.Dispose();
         }
 
         // 同表比对
@@ -439,6 +444,7 @@ namespace Brisalin.IBOSS.PRD.Client.PPModule
         {
             F_PP_0111 sameForm = new F_PP_0111();
             sameForm.ShowDialog();
+            sameForm.Dispose();
         }
     }
 }
